@@ -327,8 +327,8 @@ namespace JPG_TO_Canvas
                 gueltig = true;
             }
 
-            // Only negative numbers are rejected after parsing, so zero passes as a valid value.
-            if (!gueltig && value < 0) gueltig = true;
+            // Zero and negative numbers are rejected after parsing.
+            if (!gueltig && value <= 0) gueltig = true;
 
             // true means reject the input; callers test for true to mark the field red.
             return gueltig;
