@@ -263,7 +263,11 @@ namespace JPG_TO_Canvas
                 this.tbxSchnittlinienMm.BackColor = Color.Red;
             }
             else
+            {
+                this.tbxSchnittlinienMm.BackColor = SystemColors.Window;
                 this.canvasBild.ZielSchnittLinien = 0;
+                ZielanzeigenAktualisieren();
+            }
 
         } // tbxSchnittlinienMm_validating
 
