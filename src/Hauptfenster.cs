@@ -78,12 +78,14 @@ namespace JPG_TO_Canvas
             if (ofd.FileName.Length > 0)
             {
                 this.tbxQuellpfad.TextAlign = HorizontalAlignment.Left;
-                this.tbxQuellpfad.Text = ofd.FileName;
 
                 try
                 {
                     //Erstellt das Canvasbild mit dem geöffneten Quellbild.
                     this.canvasBild = new Canvas(ofd.FileName);
+                    // The path is shown only once the image has loaded, since the conversion takes
+                    // its target name from this box.
+                    this.tbxQuellpfad.Text = ofd.FileName;
                     // Subscribing only after construction means any progress raised inside the
                     // constructor is not shown.
                     this.canvasBild.ProgressEvent += canvasBild_ProgressEvent;
@@ -116,8 +118,8 @@ namespace JPG_TO_Canvas
                 }
                 catch (Exception err)
                 {
-                    // Only the exception message is shown. The form otherwise stays as it was
-                    // before the selection, apart from the path text already set above.
+                    // Only the exception message is shown. The form, path and canvas stay as they
+                    // were before the selection.
                     MessageBox.Show(err.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
