@@ -123,6 +123,7 @@ namespace JPG_TO_Canvas
                     MessageBox.Show(err.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            ofd.Dispose();
         } // Quellbildpfad öffnen
 
 
