@@ -300,15 +300,24 @@ namespace JPG_TO_Canvas
             this.progB_Konvert.Visible = true;
             this.Cursor = Cursors.WaitCursor;
 
-            //Erstellt eine Kopie des Quellbildes mit dem Rahmen.
-            Bitmap neududelbild = this.canvasBild.RahmenHinzufuegen();
-            //Neues Bild als Bitmap speichern.
-            neududelbild.Save(zielbild, ImageFormat.Bmp);
+            try
+            {
+                //Erstellt eine Kopie des Quellbildes mit dem Rahmen.
+                using (Bitmap neududelbild = this.canvasBild.RahmenHinzufuegen())
+                {
+                    //Neues Bild als Bitmap speichern.
+                    neududelbild.Save(zielbild, ImageFormat.Bmp);
+                }
+                this.lbZieldatei.Text = zielbild;
+                this.lbZieldatei.Visible = true;
+            }
+            catch (Exception err)
+            {
+                // A file that cannot be written is reported like a file that cannot be loaded.
+                MessageBox.Show(err.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
             this.progB_Konvert.Visible = false;
-            this.lbZieldatei.Text = zielbild;
-            this.lbZieldatei.Visible = true;
-
             this.Cursor = Cursors.Default;
         } // Konvertieren
 
