@@ -79,8 +79,8 @@ namespace JPG_TO_Canvas
             get { return zielWidth; }
             set
             {
-                // A setter called later on a PPI, dimension or border property overwrites this
-                // value through ZielbildPixelAktualisieren.
+                // A setter called later on a PPI, dimension or border property, and
+                // RahmenHinzufuegen, overwrite this value through ZielbildPixelAktualisieren.
                 if (value <= 0) throw new ArgumentOutOfRangeException("Werte muss positiv sein!");
                 zielWidth = value;
             }
@@ -247,6 +247,9 @@ namespace JPG_TO_Canvas
         /// </summary>
         public Bitmap RahmenHinzufuegen()
         {
+            // A width or height set directly is replaced by the one that the margin gives, since
+            // every loop below expects the image edge at rahmenpixelGesamt.
+            ZielbildPixelAktualisieren();
             //eigentlicher Rahmen ohne den Schnitttlinien
             int rahmenpixelEcht = (int)((zielRahmenDimension * zielHorPPI) / 25.4);
             //Anzahl der nicht zu verwischenden Pixel

@@ -89,6 +89,8 @@ namespace JPG_TO_Canvas.Tests
         public void ConvertWritesTheCentredImageWithBorderAtTheTargetResolution()
         {
             var canvas = Laden();
+            // A width set directly must not move the image away from the margin.
+            canvas.ZielWidth = 500;
             string ziel = Path.ChangeExtension(quelle, ".bmp");
             using (var neu = canvas.RahmenHinzufuegen())
             {
