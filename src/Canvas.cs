@@ -269,10 +269,11 @@ namespace JPG_TO_Canvas
             {
                 //Einfügen eines weißen Rechtecks um das zu erstellen
                 using (Graphics zwischenbild = Graphics.FromImage(neuZwischenBild))
+                using (SolidBrush pinsel = new SolidBrush(Color.White))
                 {
                     // Only needed when there is a gap between the cut line and the real border.
                     // Otherwise every pixel is overwritten later.
-                    zwischenbild.FillRectangle(new SolidBrush(Color.White), zielClip);
+                    zwischenbild.FillRectangle(pinsel, zielClip);
                 }
             }
 
@@ -493,8 +494,9 @@ namespace JPG_TO_Canvas
                 // the given size. The outline therefore stays inside the bitmap.
                 zielClip = new Rectangle(0, 0, zielWidth - 1, zielHeight - 1);
                 using (Graphics zwischenbild = Graphics.FromImage(neuZwischenBild))
+                using (Pen stift = new Pen(FARBEsCHNITTLINIEN))
                 {
-                    zwischenbild.DrawRectangle(new Pen(FARBEsCHNITTLINIEN), zielClip);
+                    zwischenbild.DrawRectangle(stift, zielClip);
                 }
                 // Marks, in the white gap, where the real border starts, as short ticks from the
                 // top edge.
