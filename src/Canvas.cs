@@ -340,10 +340,10 @@ namespace JPG_TO_Canvas
                 for (int x = anzahlNonVerwischPixel; x < neuZwischenBild.Width - anzahlNonVerwischPixel; x++)
                 {
                     // Columns near the left and right edges get the flat corner colour. This keeps
-                    // the averaging window inside the bitmap.
-                    if (x < verwischStufe) //linke Ecken
+                    // the averaging window inside the border, out of the white cut-line gap.
+                    if (x < anzahlNonVerwischPixel + verwischStufe) //linke Ecken
                         neuZwischenBild.SetPixel(x, y, quellbild.GetPixel(0, 0));
-                    else if (x >= neuZwischenBild.Width - verwischStufe - 1) //rechte Ecken
+                    else if (x >= neuZwischenBild.Width - anzahlNonVerwischPixel - verwischStufe - 1) //rechte Ecken
                         neuZwischenBild.SetPixel(x, y, quellbild.GetPixel(quellbild.Width - 1, 0));
                     else //Artefakt
                     {
@@ -387,9 +387,9 @@ namespace JPG_TO_Canvas
             {
                 for (int y = anzahlNonVerwischPixel; y < neuZwischenBild.Width - anzahlNonVerwischPixel; y++)
                 {
-                    if (y < verwischStufe) //linke Ecken
+                    if (y < anzahlNonVerwischPixel + verwischStufe) //linke Ecken
                         neuZwischenBild.SetPixel(y, x, quellbild.GetPixel(0, quellbild.Height - 1));
-                    else if (y >= neuZwischenBild.Width - verwischStufe - 1) //rechte Ecken
+                    else if (y >= neuZwischenBild.Width - anzahlNonVerwischPixel - verwischStufe - 1) //rechte Ecken
                         neuZwischenBild.SetPixel(y, x, quellbild.GetPixel(quellbild.Width - 1, quellbild.Height - 1));
                     else //Artefakt
                     {
