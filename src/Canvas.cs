@@ -20,7 +20,7 @@ namespace JPG_TO_Canvas
     {
         #region Events
         //EventHandler Defintion
-        public event PrograssEventEventHandler ProgressEvent;
+        public event ProgressEventHandler ProgressEvent;
         #endregion
         #region Enums
         /// <summary>

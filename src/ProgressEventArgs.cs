@@ -5,7 +5,7 @@ namespace JPG_TO_Canvas
     /// <summary>
     /// Handler for Canvas.ProgressEvent.
     /// </summary>
-    public delegate void PrograssEventEventHandler(object sender, ProgressEventArgs e);
+    public delegate void ProgressEventHandler(object sender, ProgressEventArgs e);
 
     /// <summary>
     /// Carries the progress of RahmenHinzufuegen as a count of finished border rows and columns out
