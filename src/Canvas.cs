@@ -31,7 +31,7 @@ namespace JPG_TO_Canvas
         #endregion
         #region Felder
         //Schnittlinien-Color
-        private readonly Color FARBEsCHNITTLINIEN = Color.Black;
+        private readonly Color FARBESCHNITTLINIEN = Color.Black;
         //Komponenten des Canvas
         private Bitmap quellbild;
         #region backing fields für Properties
@@ -494,7 +494,7 @@ namespace JPG_TO_Canvas
                 // the given size. The outline therefore stays inside the bitmap.
                 zielClip = new Rectangle(0, 0, zielWidth - 1, zielHeight - 1);
                 using (Graphics zwischenbild = Graphics.FromImage(neuZwischenBild))
-                using (Pen stift = new Pen(FARBEsCHNITTLINIEN))
+                using (Pen stift = new Pen(FARBESCHNITTLINIEN))
                 {
                     zwischenbild.DrawRectangle(stift, zielClip);
                 }
@@ -503,31 +503,31 @@ namespace JPG_TO_Canvas
                 for (int pixel = 0; pixel < anzahlNonVerwischPixel; pixel++)
                 {
                     //horizontale
-                    neuZwischenBild.SetPixel(rahmenpixelGesamt, pixel, FARBEsCHNITTLINIEN);
+                    neuZwischenBild.SetPixel(rahmenpixelGesamt, pixel, FARBESCHNITTLINIEN);
                     // The right tick sits at zielWidth-rahmenpixelGesamt, which is one column
                     // right of the last image column.
-                    neuZwischenBild.SetPixel(zielWidth - rahmenpixelGesamt, pixel, FARBEsCHNITTLINIEN);
+                    neuZwischenBild.SetPixel(zielWidth - rahmenpixelGesamt, pixel, FARBESCHNITTLINIEN);
                 }
                 // The same ticks at the bottom edge.
                 for (int pixel = zielHeight - anzahlNonVerwischPixel; pixel < zielHeight; pixel++)
                 {
                     //horizontale
-                    neuZwischenBild.SetPixel(rahmenpixelGesamt, pixel, FARBEsCHNITTLINIEN);
-                    neuZwischenBild.SetPixel(zielWidth - rahmenpixelGesamt, pixel, FARBEsCHNITTLINIEN);
+                    neuZwischenBild.SetPixel(rahmenpixelGesamt, pixel, FARBESCHNITTLINIEN);
+                    neuZwischenBild.SetPixel(zielWidth - rahmenpixelGesamt, pixel, FARBESCHNITTLINIEN);
                 }
                 // The same ticks on the left edge, at the top and bottom image boundary rows.
                 for (int pixel = 0; pixel < anzahlNonVerwischPixel; pixel++)
                 {
                     //vertikale
-                    neuZwischenBild.SetPixel(pixel, rahmenpixelGesamt, FARBEsCHNITTLINIEN);
-                    neuZwischenBild.SetPixel(pixel, zielHeight - rahmenpixelGesamt, FARBEsCHNITTLINIEN);
+                    neuZwischenBild.SetPixel(pixel, rahmenpixelGesamt, FARBESCHNITTLINIEN);
+                    neuZwischenBild.SetPixel(pixel, zielHeight - rahmenpixelGesamt, FARBESCHNITTLINIEN);
                 }
                 // The same ticks on the right edge.
                 for (int pixel = zielWidth - anzahlNonVerwischPixel; pixel < zielWidth; pixel++)
                 {
                     //vertikale
-                    neuZwischenBild.SetPixel(pixel, rahmenpixelGesamt, FARBEsCHNITTLINIEN);
-                    neuZwischenBild.SetPixel(pixel, zielHeight - rahmenpixelGesamt, FARBEsCHNITTLINIEN);
+                    neuZwischenBild.SetPixel(pixel, rahmenpixelGesamt, FARBESCHNITTLINIEN);
+                    neuZwischenBild.SetPixel(pixel, zielHeight - rahmenpixelGesamt, FARBESCHNITTLINIEN);
                 }
             }
             #endregion
