@@ -41,7 +41,7 @@ namespace JPG_TO_Canvas
             this.label5 = new System.Windows.Forms.Label();
             this.tbxWidthMm = new System.Windows.Forms.TextBox();
             this.tbxWidthPixel = new System.Windows.Forms.TextBox();
-            this.tbxHeigthMm = new System.Windows.Forms.TextBox();
+            this.tbxHeightMm = new System.Windows.Forms.TextBox();
             this.tbxHeightPixel = new System.Windows.Forms.TextBox();
             this.grbEigenschaften = new System.Windows.Forms.GroupBox();
             this.tbxSchnittlinienMm = new System.Windows.Forms.TextBox();
@@ -134,7 +134,7 @@ namespace JPG_TO_Canvas
             this.grbQuellbild.Controls.Add(this.label5);
             this.grbQuellbild.Controls.Add(this.tbxWidthMm);
             this.grbQuellbild.Controls.Add(this.tbxWidthPixel);
-            this.grbQuellbild.Controls.Add(this.tbxHeigthMm);
+            this.grbQuellbild.Controls.Add(this.tbxHeightMm);
             this.grbQuellbild.Controls.Add(this.tbxHeightPixel);
             this.grbQuellbild.Controls.Add(this.tbxQuellpfad);
             this.grbQuellbild.Controls.Add(this.label4);
@@ -195,14 +195,14 @@ namespace JPG_TO_Canvas
             this.tbxWidthPixel.TabIndex = 8;
             this.tbxWidthPixel.TabStop = false;
             // 
-            // tbxHeigthMm
+            // tbxHeightMm
             // 
-            this.tbxHeigthMm.Location = new System.Drawing.Point(189, 79);
-            this.tbxHeigthMm.Name = "tbxHeigthMm";
-            this.tbxHeigthMm.ReadOnly = true;
-            this.tbxHeigthMm.Size = new System.Drawing.Size(50, 20);
-            this.tbxHeigthMm.TabIndex = 7;
-            this.tbxHeigthMm.TabStop = false;
+            this.tbxHeightMm.Location = new System.Drawing.Point(189, 79);
+            this.tbxHeightMm.Name = "tbxHeightMm";
+            this.tbxHeightMm.ReadOnly = true;
+            this.tbxHeightMm.Size = new System.Drawing.Size(50, 20);
+            this.tbxHeightMm.TabIndex = 7;
+            this.tbxHeightMm.TabStop = false;
             // 
             // tbxHeightPixel
             // 
@@ -388,7 +388,7 @@ namespace JPG_TO_Canvas
             this.tbxHeightMmZiel.Name = "tbxHeightMmZiel";
             this.tbxHeightMmZiel.Size = new System.Drawing.Size(50, 20);
             this.tbxHeightMmZiel.TabIndex = 4;
-            this.tbxHeightMmZiel.Validating += new System.ComponentModel.CancelEventHandler(this.tbxHeigthMmZiel_Validating);
+            this.tbxHeightMmZiel.Validating += new System.ComponentModel.CancelEventHandler(this.tbxHeightMmZiel_Validating);
             // 
             // label7
             // 
@@ -482,7 +482,7 @@ namespace JPG_TO_Canvas
         private System.Windows.Forms.GroupBox grbQuellbild;
         private System.Windows.Forms.TextBox tbxWidthMm;
         private System.Windows.Forms.TextBox tbxWidthPixel;
-        private System.Windows.Forms.TextBox tbxHeigthMm;
+        private System.Windows.Forms.TextBox tbxHeightMm;
         private System.Windows.Forms.TextBox tbxHeightPixel;
         private System.Windows.Forms.TextBox tbxWidthResolution;
         private System.Windows.Forms.TextBox tbxHeightResolution;

@@ -94,7 +94,7 @@ namespace JPG_TO_Canvas
                     // setting is changed.
                     this.tbxHeightPixel.Text = this.canvasBild.ZielHeight.ToString();
                     this.tbxHeightResolution.Text = this.canvasBild.ZielVertPPI.ToString();
-                    this.tbxHeigthMm.Text = this.canvasBild.ZielVertDimension.ToString();
+                    this.tbxHeightMm.Text = this.canvasBild.ZielVertDimension.ToString();
                     this.tbxWidthPixel.Text = this.canvasBild.ZielWidth.ToString();
                     this.tbxWidthResolution.Text = this.canvasBild.ZielHorPPI.ToString();
                     this.tbxWidthMm.Text = this.canvasBild.ZielHorDimension.ToString();
@@ -161,7 +161,7 @@ namespace JPG_TO_Canvas
         /// </summary>
         /// <param name="sender">Ereignisauslöser.</param>
         /// <param name="e">Ereignisparameter.</param>
-        private void tbxHeigthMmZiel_Validating(object sender, CancelEventArgs e)
+        private void tbxHeightMmZiel_Validating(object sender, CancelEventArgs e)
         {
             if (this.IsNotPosFloat(this.tbxHeightMmZiel.Text))
             {
@@ -175,7 +175,7 @@ namespace JPG_TO_Canvas
                 this.canvasBild.ZielVertDimension = float.Parse(this.tbxHeightMmZiel.Text);
                 ZielanzeigenAktualisieren();
             }
-        }  // tbxHeigthMmZiel_Validating
+        }  // tbxHeightMmZiel_Validating
 
 
         /// <summary>
