@@ -303,10 +303,10 @@ namespace JPG_TO_Canvas
             try
             {
                 //Erstellt eine Kopie des Quellbildes mit dem Rahmen.
-                using (Bitmap neududelbild = this.canvasBild.RahmenHinzufuegen())
+                using (Bitmap neuesBild = this.canvasBild.RahmenHinzufuegen())
                 {
                     //Neues Bild als Bitmap speichern.
-                    neududelbild.Save(zielbild, ImageFormat.Bmp);
+                    neuesBild.Save(zielbild, ImageFormat.Bmp);
                 }
                 this.lbZieldatei.Text = zielbild;
                 this.lbZieldatei.Visible = true;
