@@ -329,9 +329,7 @@ namespace JPG_TO_Canvas
         /// <returns>false, es handelt sich um eine positiv gültige Zahl.</returns>
         private bool IsNotPosFloat(String text)
         {
-            // Despite its name, gueltig ends up true when the text is NOT usable, matching the
-            // method's inverted return value.
-            bool gueltig = false;
+            bool ungueltig = false;
             
             float value;
 
@@ -340,14 +338,14 @@ namespace JPG_TO_Canvas
             // counts as invalid.
             if (!float.TryParse(text, out value))
             {
-                gueltig = true;
+                ungueltig = true;
             }
 
             // Zero and negative numbers are rejected after parsing.
-            if (!gueltig && value <= 0) gueltig = true;
+            if (!ungueltig && value <= 0) ungueltig = true;
 
             // true means reject the input; callers test for true to mark the field red.
-            return gueltig;
+            return ungueltig;
         }  // IsNotPosFloat
 
 
